@@ -1,0 +1,6 @@
+namespace NextUI.Component
+{
+    public class CircularScaleBar
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace NextUI.Frame
+{
+    public class Frame
+    {
+    }
+}
