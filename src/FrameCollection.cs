@@ -1,5 +1,3 @@
-using NextUI.Frame;
-
 namespace NextUI.Collection
 {
     /// <summary>
